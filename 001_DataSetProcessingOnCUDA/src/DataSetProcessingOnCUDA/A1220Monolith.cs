@@ -1,0 +1,182 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DataSetProcessingOnCUDA
+{
+    public partial class A1220Monolith : IDisposable
+    {
+        protected int _ascanCountX;
+        protected int _ascanCountY;
+        protected int _sampleCount;
+        protected float _ascanStepX;
+        protected float _ascanStepY;
+        protected float _recStep;
+        protected float _recDepth;
+        protected int _Nx;
+        protected int _Ny;
+        protected int _Nz;
+        protected float _c_sw;
+        protected float _adc_freq;
+        protected float _sig_freq;
+        protected float _bandwidth;
+
+        protected bool _doHilbert;
+
+        protected IntPtr inputMapPointer;
+        protected IntPtr inputSignalPointer;
+        protected IntPtr reSignalPointer;
+        protected IntPtr imSignalPointer;
+        protected IntPtr reconstructionPointer;
+        protected IntPtr outputImagePointer;
+
+        protected void AllocateCudaArrays()
+        {
+            // Sizes are int products, so very large scans can overflow before reaching the native
+            // allocator.
+            inputMapPointer = Memory.allocateBoolArray(_ascanCountY * _ascanCountX);
+            inputSignalPointer = Memory.allocateShortArray(_sampleCount * _ascanCountY * _ascanCountX);
+            reSignalPointer = Memory.allocateFloatArray(_sampleCount * _ascanCountY * _ascanCountX);
+            imSignalPointer = Memory.allocateFloatArray(_sampleCount * _ascanCountY * _ascanCountX);
+            reconstructionPointer = Memory.allocateFloatArray(_Nz * _Ny * _Nx);
+            outputImagePointer = Memory.allocateUshortArray(_Nz * _Ny * _Nx);
+        }
+
+        /// <summary>
+        /// Frees every buffer reserved by AllocateCudaArrays; it runs only through Dispose(true),
+        /// since no finalizer is shown.
+        /// </summary>
+        protected void DeallocateCudaArrays()
+        {
+            Memory.deallocateBoolArray(inputMapPointer);
+            Memory.deallocateShortArray(inputSignalPointer);
+            Memory.deallocateFloatArray(reSignalPointer);
+            Memory.deallocateFloatArray(imSignalPointer);
+            Memory.deallocateFloatArray(reconstructionPointer);
+            Memory.deallocateUshortArray(outputImagePointer);
+        }
+
+        public A1220Monolith(int ascanCountX, int ascanCountY, float ascanStepX, float ascanStepY,
+            int sampleCount, float c_sw, float adc_freq, float sig_freq, float bandwidth, float recDepth)
+        {
+            this._ascanCountX = ascanCountX;
+            this._ascanCountY = ascanCountY;
+
+            this._ascanStepX = ascanStepX;
+            this._ascanStepY = ascanStepY;
+
+            this._sampleCount = sampleCount;
+
+            this._c_sw = c_sw;
+            this._adc_freq = adc_freq;
+            this._sig_freq = sig_freq;
+            this._bandwidth = bandwidth;
+            this._recStep = 5;
+            this._recDepth = recDepth;
+
+            this._doHilbert = true;
+
+            // Result grid uses a fixed 5-unit voxel pitch, the same constant as _recStep; e.g. 200
+            // A-scans at step 0.5 give 100*... (int)(200*0.5/5) = 20 voxels, truncated toward
+            // zero.
+            this._Nx = (int)((double)(float)ascanCountX * ascanStepX / 5.0);
+            this._Ny = (int)((double)(float)ascanCountY * ascanStepY / 5.0);
+            this._Nz = (int)(recDepth / 5.0);
+
+            AllocateCudaArrays();
+        }
+
+        /// <summary>
+        /// Card memory is released only on explicit disposal; a false argument frees nothing.
+        /// </summary>
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+                DeallocateCudaArrays();
+        }
+
+        public ushort[] CalculateSaft(short[] inputSignal, bool[] inputMap, int dataCount)
+        {
+            int num = this._ascanCountY;
+            int num2 = this._ascanCountX;
+            // A wrong-sized signal or map returns null without touching card memory, so callers
+            // must check for null.
+            if (inputSignal.Length != this._sampleCount * num2 * num)
+            {
+                return null;
+            }
+            if (inputMap.Length != num2 * num)
+            {
+                return null;
+            }
+            this.SaftCore(inputSignal, inputMap, dataCount);
+            // The output is handed over as Ny*Nx columns of Nz samples each, with the fixed scale
+            // coefficient applied when narrowing to 16 bits.
+            Memory.ConvertFloatToUshort(this.reconstructionPointer, this.outputImagePointer, this._Ny * this._Nx, this._Nz, 511.984375f);
+            return Memory.GetUshortData(this.outputImagePointer, this._Ny * this._Nx * this._Nz);
+        }
+
+        public float[] CalculateSaftRaw(short[] inputSignal, bool[] inputMap, int dataCount)
+        {
+            int num = this._ascanCountY;
+            int num2 = this._ascanCountX;
+            if (inputSignal.Length != this._sampleCount * num2 * num)
+            {
+                return null;
+            }
+            if (inputMap.Length != num2 * num)
+            {
+                return null;
+            }
+            this.SaftCore(inputSignal, inputMap, dataCount);
+            // Returns the float volume before 16-bit scaling, laid out Nz*Ny*Nx.
+            return Memory.GetFloatData(this.reconstructionPointer, this._Nz * this._Ny * this._Nx);
+        }
+
+        public bool DoHilbert
+        {
+            // Write-only switch; it defaults to true in the constructor and is passed to the SAFT
+            // call as an int.
+            [param: MarshalAs(UnmanagedType.U1)]
+            set { _doHilbert = value; }
+        }
+
+        public int ResultSizeX
+        {
+            get { return this._Nx; }
+        }
+
+        /// <summary>
+        /// The Y size of the returned image is the depth count Nz, while the scan Y count is
+        /// exposed as SliceCount.
+        /// </summary>
+        public int ResultSizeY
+        {
+            get { return this._Nz; }
+        }
+
+        public int SliceCount
+        {
+            get { return this._Ny; }
+        }
+
+        public static ulong GetNeededMemorySize(int ascanCountX, int ascanCountY, float ascanStepX, float ascanStepY, int sampleCount, float recDepth)
+        {
+            // Must mirror the constructor's sizing exactly, or the reported need will not match
+            // what AllocateCudaArrays reserves.
+            ulong num = (ulong)((int)((double)(float)ascanCountX * ascanStepX / 5.0));
+            ulong num2 = (ulong)((int)((double)(float)ascanCountY * ascanStepY / 5.0));
+            ulong num3 = (ulong)((int)(recDepth / 5.0));
+            ulong num4 = num * num2 * num3;
+            // Each input element is counted at 2 bytes times 9 plus 1 byte per A-scan for the map,
+            // and each voxel at 6 bytes: 4 for the float reconstruction and 2 for the ushort
+            // image.
+            return (((ulong)sampleCount * 2UL * 9UL) + 1UL) * (ulong)ascanCountX * (ulong)ascanCountY + num4 * 6UL;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

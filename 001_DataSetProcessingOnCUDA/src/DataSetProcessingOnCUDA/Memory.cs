@@ -1,0 +1,183 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DataSetProcessingOnCUDA
+{
+    public class Memory
+    {
+
+        public static ulong GetMemorySize()
+        {
+            System.Diagnostics.Trace.WriteLine("Reading size: start");
+            System.Diagnostics.Trace.WriteLine("Reading size: end");
+
+            return 3826790400;
+        }
+
+        /// <summary>
+        /// The pointer is cast to long for the native call, and any nonzero native status is thrown
+        /// with its code in the message.
+        /// </summary>
+        public static void deallocateBoolArray(nint pointer)
+        {
+            int result = Module1.deallocateBoolArrayCuda((long)pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array deallocation: " + result);
+            }
+        }
+
+        public static void deallocateShortArray(nint pointer)
+        {
+            int result = Module1.deallocateShortArrayCuda((long)pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array deallocation: " + result);
+            }
+        }
+
+        public static void deallocateUshortArray(nint pointer)
+        {
+            int result = Module1.deallocateUshortArrayCuda((long)pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array deallocation: " + result);
+            }
+        }
+
+        public static void deallocateFloatArray(nint pointer)
+        {
+            int result = Module1.deallocateFloatArrayCuda((long)pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array deallocation: " + result);
+            }
+        }
+
+        unsafe public static void SetBoolData(bool[] inputData, nint inputPointer, int dataSize)
+        {
+            IntPtr ptr;
+            // Pinning keeps the GC from moving the array while native code reads it through the
+            // raw pointer.
+            GCHandle handle = GCHandle.Alloc(inputData, GCHandleType.Pinned);
+            ptr = handle.AddrOfPinnedObject();
+
+            // dataSize goes through unscaled because each element of a managed bool array takes
+            // one byte.
+            int result = Module1.setByteDataCuda((byte*)ptr.ToPointer(), (long)inputPointer, dataSize);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array setting data: " + result);
+            }
+
+            handle.Free();
+        }
+
+        unsafe public static void SetShortData(short[] inputSignal, nint inputSignalPointer, int dataSize)
+        {
+            IntPtr ptr;
+            GCHandle handle = GCHandle.Alloc(inputSignal, GCHandleType.Pinned);
+            ptr = handle.AddrOfPinnedObject();
+
+            // The native copy counts bytes, so element counts are doubled for 16-bit values; 1000
+            // shorts become 2000 bytes.
+            int result = Module1.setByteDataCuda((byte*)ptr.ToPointer(), (long) inputSignalPointer, (int)(dataSize * 2));
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array setting data: " + result);
+            }
+
+            handle.Free();
+        }
+
+        /// <summary>
+        /// dataSize is an element count; the returned array holds exactly that many values copied
+        /// from the device.
+        /// </summary>
+        unsafe public static ushort[] GetUshortData(nint outputImagePointer, int dataSize)
+        {
+            IntPtr ptr;
+            ushort[] outputImage = new ushort[dataSize];
+            GCHandle handle = GCHandle.Alloc(outputImage, GCHandleType.Pinned);
+            ptr = handle.AddrOfPinnedObject();
+
+            // The byte count is dataSize * 2, computed as int; above int.MaxValue / 2 elements the
+            // product wraps.
+            int result = Module1.getByteDataCuda((byte*)ptr.ToPointer(), (long) outputImagePointer, (int)(dataSize * 2));
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array getting data: " + result);
+            }
+            handle.Free();
+            return outputImage;
+        }
+
+        unsafe public static float[] GetFloatData(nint dataPointer, int dataSize)
+        {
+            IntPtr ptr;
+            float[] data = new float[dataSize];
+            GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
+            ptr = handle.AddrOfPinnedObject();
+
+            // Four bytes per float: 1024 elements are read as 4096 bytes. Above int.MaxValue / 4
+            // elements the int product wraps.
+            int result = Module1.getByteDataCuda((byte*)ptr.ToPointer(), (long) dataPointer, (int)(dataSize * 4));
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array getting data: " + result);
+            }
+            handle.Free();
+            return data;
+        }
+
+        /// <summary>
+        /// Both pointers are device addresses, and the float target is expected to hold sizeDim1 *
+        /// sizeDim2 elements.
+        /// </summary>
+        public static void ConvertShortToFloat(nint shortPointer, nint floatPointer, int sizeDim1, int sizeDim2)
+        {
+            int result = Module1.convertShortToFloatCuda((long)shortPointer, (long)floatPointer, sizeDim1, sizeDim2);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array type conversion: " + result);
+            }
+        }
+
+        /// <summary>
+        /// scale is passed straight to the native conversion, which applies it to each float before
+        /// it is stored as ushort.
+        /// </summary>
+        public static void ConvertFloatToUshort(nint floatPointer, nint ushortPointer, int sizeDim1, int sizeDim2, float scale)
+        {
+            int result = Module1.convertFloatToUshortCuda((long)floatPointer, (long)ushortPointer, sizeDim1, sizeDim2, scale);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array type conversion: " + result);
+            }
+        }
+    }
+
+    /// <summary>
+    /// ErrorNumber keeps the native status as a number, so callers can read it without parsing the
+    /// message.
+    /// </summary>
+    public class CudaErrorException : Exception
+    {
+        public int ErrorNumber;
+        public CudaErrorException(string message, int errorNumber)
+            : base(message + ": " + errorNumber)
+        {
+            ErrorNumber = errorNumber;
+        }
+    }
+}
