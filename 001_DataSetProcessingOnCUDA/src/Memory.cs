@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 
+namespace DataSetProcessingOnCUDA;
+
 partial class Memory
 {
     /// <summary>
@@ -20,11 +22,12 @@ partial class Memory
     internal static extern int filterGaussConstantLengthCuda(long inputArray, long outputArray, int sampleCount, int ascanCount, float adc_freq, float sig_freq);
 
     /// <summary>
-    /// The mask and signal pointers are inputs; re and im receive the complex result, and doHilbert
-    /// is an int flag since bool marshalling differs.
+    /// The mask and signal pointers are inputs; re and im receive the complex signal, the
+    /// reconstruction pointer receives the focused volume, and doHilbert is an int flag since bool
+    /// marshalling differs.
     /// </summary>
     [DllImport(@"DataGPUProcessing.dll", CallingConvention=CallingConvention.Cdecl)]
-    internal static extern int processSaftCuda(long inputMaskPointer, long inputSignalPointer, long reSignalPointer, long imSignalPointer, int sampleCount, int ascanCountX, int ascanCountY, float ascanStepX, int Nx, int Ny, int Nz, float recStep, float sig_freq, int doHilbert, float c_sw, float adc_freq);
+    internal static extern int processSaftCuda(long inputMaskPointer, long inputSignalPointer, long reSignalPointer, long imSignalPointer, long reconstructionPointer, int sampleCount, int ascanCountX, int ascanCountY, float ascanStepX, int Nx, int Ny, int Nz, float recStep, float sig_freq, int doHilbert, float c_sw, float adc_freq);
 
     [DllImport(@"DataGPUProcessing.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int normalizeBySTDCuda(long inputArray, int N, int vectorSize, int ascanCount, float bandwidth);
@@ -53,7 +56,7 @@ partial class Memory
     /// size counts bytes, and dataArray must hold at least that many.
     /// </summary>
     [DllImport(@"DataGPUProcessing.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int getByteDataCuda(byte[] dataArray, long pointer, int size);
+    internal static extern unsafe int getByteDataCuda(byte* dataArray, long pointer, int size);
         
     [DllImport(@"DataGPUProcessing.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int allocateFloatArrayCuda(int size, out long pointer);
@@ -84,7 +87,7 @@ partial class Memory
     /// Copies size bytes from the managed array into card memory at pointer.
     /// </summary>
     [DllImport(@"DataGPUProcessing.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int setByteDataCuda(byte[] dataArray, long pointer, int size);
+    internal static extern unsafe int setByteDataCuda(byte* dataArray, long pointer, int size);
 
     [DllImport(@"DataGPUProcessing.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int allocateUshortArrayCuda(int size, out long pointer);

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DataSetProcessingOnCUDA
 {
-    public class Memory
+    public partial class Memory
     {
 
         public static ulong GetMemorySize()
@@ -14,13 +14,61 @@ namespace DataSetProcessingOnCUDA
             return 3826790400;
         }
 
+        public static nint allocateBoolArray(int size)
+        {
+            int result = Memory.allocateBoolArrayCuda(size, out long pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array allocation: " + result);
+            }
+
+            return (nint)pointer;
+        }
+
+        public static nint allocateShortArray(int size)
+        {
+            int result = Memory.allocateShortArrayCuda(size, out long pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array allocation: " + result);
+            }
+
+            return (nint)pointer;
+        }
+
+        public static nint allocateFloatArray(int size)
+        {
+            int result = Memory.allocateFloatArrayCuda(size, out long pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array allocation: " + result);
+            }
+
+            return (nint)pointer;
+        }
+
+        public static nint allocateUshortArray(int size)
+        {
+            int result = Memory.allocateUshortArrayCuda(size, out long pointer);
+
+            if (result != 0)
+            {
+                throw new Exception("Exception on array allocation: " + result);
+            }
+
+            return (nint)pointer;
+        }
+
         /// <summary>
         /// The pointer is cast to long for the native call, and any nonzero native status is thrown
         /// with its code in the message.
         /// </summary>
         public static void deallocateBoolArray(nint pointer)
         {
-            int result = Module1.deallocateBoolArrayCuda((long)pointer);
+            int result = Memory.deallocateBoolArrayCuda((long)pointer);
 
             if (result != 0)
             {
@@ -30,7 +78,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateShortArray(nint pointer)
         {
-            int result = Module1.deallocateShortArrayCuda((long)pointer);
+            int result = Memory.deallocateShortArrayCuda((long)pointer);
 
             if (result != 0)
             {
@@ -40,7 +88,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateUshortArray(nint pointer)
         {
-            int result = Module1.deallocateUshortArrayCuda((long)pointer);
+            int result = Memory.deallocateUshortArrayCuda((long)pointer);
 
             if (result != 0)
             {
@@ -50,7 +98,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateFloatArray(nint pointer)
         {
-            int result = Module1.deallocateFloatArrayCuda((long)pointer);
+            int result = Memory.deallocateFloatArrayCuda((long)pointer);
 
             if (result != 0)
             {
@@ -68,7 +116,7 @@ namespace DataSetProcessingOnCUDA
 
             // dataSize goes through unscaled because each element of a managed bool array takes
             // one byte.
-            int result = Module1.setByteDataCuda((byte*)ptr.ToPointer(), (long)inputPointer, dataSize);
+            int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long)inputPointer, dataSize);
 
             if (result != 0)
             {
@@ -86,7 +134,7 @@ namespace DataSetProcessingOnCUDA
 
             // The native copy counts bytes, so element counts are doubled for 16-bit values; 1000
             // shorts become 2000 bytes.
-            int result = Module1.setByteDataCuda((byte*)ptr.ToPointer(), (long) inputSignalPointer, (int)(dataSize * 2));
+            int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long) inputSignalPointer, (int)(dataSize * 2));
 
             if (result != 0)
             {
@@ -109,7 +157,7 @@ namespace DataSetProcessingOnCUDA
 
             // The byte count is dataSize * 2, computed as int; above int.MaxValue / 2 elements the
             // product wraps.
-            int result = Module1.getByteDataCuda((byte*)ptr.ToPointer(), (long) outputImagePointer, (int)(dataSize * 2));
+            int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) outputImagePointer, (int)(dataSize * 2));
 
             if (result != 0)
             {
@@ -128,7 +176,7 @@ namespace DataSetProcessingOnCUDA
 
             // Four bytes per float: 1024 elements are read as 4096 bytes. Above int.MaxValue / 4
             // elements the int product wraps.
-            int result = Module1.getByteDataCuda((byte*)ptr.ToPointer(), (long) dataPointer, (int)(dataSize * 4));
+            int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) dataPointer, (int)(dataSize * 4));
 
             if (result != 0)
             {
@@ -144,7 +192,7 @@ namespace DataSetProcessingOnCUDA
         /// </summary>
         public static void ConvertShortToFloat(nint shortPointer, nint floatPointer, int sizeDim1, int sizeDim2)
         {
-            int result = Module1.convertShortToFloatCuda((long)shortPointer, (long)floatPointer, sizeDim1, sizeDim2);
+            int result = Memory.convertShortToFloatCuda((long)shortPointer, (long)floatPointer, sizeDim1, sizeDim2);
 
             if (result != 0)
             {
@@ -158,7 +206,7 @@ namespace DataSetProcessingOnCUDA
         /// </summary>
         public static void ConvertFloatToUshort(nint floatPointer, nint ushortPointer, int sizeDim1, int sizeDim2, float scale)
         {
-            int result = Module1.convertFloatToUshortCuda((long)floatPointer, (long)ushortPointer, sizeDim1, sizeDim2, scale);
+            int result = Memory.convertFloatToUshortCuda((long)floatPointer, (long)ushortPointer, sizeDim1, sizeDim2, scale);
 
             if (result != 0)
             {
