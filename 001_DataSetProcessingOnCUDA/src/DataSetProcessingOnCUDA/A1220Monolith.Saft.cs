@@ -1,5 +1,3 @@
-using System;
-
 namespace DataSetProcessingOnCUDA
 {
     public partial class A1220Monolith
