@@ -118,12 +118,12 @@ namespace DataSetProcessingOnCUDA
             // one byte.
             int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long)inputPointer, dataSize);
 
+            handle.Free();
+
             if (result != 0)
             {
                 throw new Exception("Exception on array setting data: " + result);
             }
-
-            handle.Free();
         }
 
         unsafe public static void SetShortData(short[] inputSignal, nint inputSignalPointer, int dataSize)
@@ -136,12 +136,12 @@ namespace DataSetProcessingOnCUDA
             // shorts become 2000 bytes.
             int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long) inputSignalPointer, (int)(dataSize * 2));
 
+            handle.Free();
+
             if (result != 0)
             {
                 throw new Exception("Exception on array setting data: " + result);
             }
-
-            handle.Free();
         }
 
         /// <summary>
@@ -159,11 +159,11 @@ namespace DataSetProcessingOnCUDA
             // product wraps.
             int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) outputImagePointer, (int)(dataSize * 2));
 
+            handle.Free();
             if (result != 0)
             {
                 throw new Exception("Exception on array getting data: " + result);
             }
-            handle.Free();
             return outputImage;
         }
 
@@ -178,11 +178,11 @@ namespace DataSetProcessingOnCUDA
             // elements the int product wraps.
             int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) dataPointer, (int)(dataSize * 4));
 
+            handle.Free();
             if (result != 0)
             {
                 throw new Exception("Exception on array getting data: " + result);
             }
-            handle.Free();
             return data;
         }
 
