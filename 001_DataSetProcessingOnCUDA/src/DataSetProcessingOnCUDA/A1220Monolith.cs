@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 namespace DataSetProcessingOnCUDA
@@ -43,16 +44,34 @@ namespace DataSetProcessingOnCUDA
 
         /// <summary>
         /// Frees every buffer reserved by AllocateCudaArrays; it runs only through Dispose(true),
-        /// since no finalizer is shown.
+        /// since no finalizer is shown. A failed free is thrown once the other buffers are freed.
         /// </summary>
         protected void DeallocateCudaArrays()
         {
-            Memory.deallocateBoolArray(inputMapPointer);
-            Memory.deallocateShortArray(inputSignalPointer);
-            Memory.deallocateFloatArray(reSignalPointer);
-            Memory.deallocateFloatArray(imSignalPointer);
-            Memory.deallocateFloatArray(reconstructionPointer);
-            Memory.deallocateUshortArray(outputImagePointer);
+            Exception error = null;
+            void Deallocate(Action<IntPtr> deallocate, IntPtr pointer)
+            {
+                try
+                {
+                    deallocate(pointer);
+                }
+                catch (Exception e)
+                {
+                    error ??= e;
+                }
+            }
+
+            Deallocate(Memory.deallocateBoolArray, inputMapPointer);
+            Deallocate(Memory.deallocateShortArray, inputSignalPointer);
+            Deallocate(Memory.deallocateFloatArray, reSignalPointer);
+            Deallocate(Memory.deallocateFloatArray, imSignalPointer);
+            Deallocate(Memory.deallocateFloatArray, reconstructionPointer);
+            Deallocate(Memory.deallocateUshortArray, outputImagePointer);
+
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Throw(error);
+            }
         }
 
         public A1220Monolith(int ascanCountX, int ascanCountY, float ascanStepX, float ascanStepY,
