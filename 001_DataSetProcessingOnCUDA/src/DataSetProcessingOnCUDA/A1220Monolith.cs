@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 
 namespace DataSetProcessingOnCUDA
 {
@@ -107,9 +106,9 @@ namespace DataSetProcessingOnCUDA
         /// <summary>
         /// Card memory is released only on explicit disposal; a false argument frees nothing.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
                 DeallocateCudaArrays();
         }
 
@@ -155,7 +154,6 @@ namespace DataSetProcessingOnCUDA
         {
             // Write-only switch; it defaults to true in the constructor and is passed to the SAFT
             // call as an int.
-            [param: MarshalAs(UnmanagedType.U1)]
             set { _doHilbert = value; }
         }
 
