@@ -94,8 +94,7 @@ namespace DataSetProcessingOnCUDA
             this._doHilbert = true;
 
             // Result grid uses a fixed 5-unit voxel pitch, the same constant as _recStep; e.g. 200
-            // A-scans at step 0.5 give 100*... (int)(200*0.5/5) = 20 voxels, truncated toward
-            // zero.
+            // A-scans at step 0.5 give (int)(200*0.5/5) = 20 voxels, truncated toward zero.
             this._Nx = (int)((double)(float)ascanCountX * ascanStepX / 5.0);
             this._Ny = (int)((double)(float)ascanCountY * ascanStepY / 5.0);
             this._Nz = (int)(recDepth / 5.0);
@@ -114,15 +113,13 @@ namespace DataSetProcessingOnCUDA
 
         public ushort[] CalculateSaft(short[] inputSignal, bool[] inputMap, int dataCount)
         {
-            int num = this._ascanCountY;
-            int num2 = this._ascanCountX;
             // A wrong-sized signal or map returns null without touching card memory, so callers
             // must check for null.
-            if (inputSignal.Length != this._sampleCount * num2 * num)
+            if (inputSignal.Length != this._sampleCount * this._ascanCountX * this._ascanCountY)
             {
                 return null;
             }
-            if (inputMap.Length != num2 * num)
+            if (inputMap.Length != this._ascanCountX * this._ascanCountY)
             {
                 return null;
             }
@@ -135,13 +132,11 @@ namespace DataSetProcessingOnCUDA
 
         public float[] CalculateSaftRaw(short[] inputSignal, bool[] inputMap, int dataCount)
         {
-            int num = this._ascanCountY;
-            int num2 = this._ascanCountX;
-            if (inputSignal.Length != this._sampleCount * num2 * num)
+            if (inputSignal.Length != this._sampleCount * this._ascanCountX * this._ascanCountY)
             {
                 return null;
             }
-            if (inputMap.Length != num2 * num)
+            if (inputMap.Length != this._ascanCountX * this._ascanCountY)
             {
                 return null;
             }
@@ -180,14 +175,14 @@ namespace DataSetProcessingOnCUDA
         {
             // Must mirror the constructor's sizing exactly, or the reported need will not match
             // what AllocateCudaArrays reserves.
-            ulong num = (ulong)((int)((double)(float)ascanCountX * ascanStepX / 5.0));
-            ulong num2 = (ulong)((int)((double)(float)ascanCountY * ascanStepY / 5.0));
-            ulong num3 = (ulong)((int)(recDepth / 5.0));
-            ulong num4 = num * num2 * num3;
+            ulong nx = (ulong)((int)((double)(float)ascanCountX * ascanStepX / 5.0));
+            ulong ny = (ulong)((int)((double)(float)ascanCountY * ascanStepY / 5.0));
+            ulong nz = (ulong)((int)(recDepth / 5.0));
+            ulong voxelCount = nx * ny * nz;
             // Each input element is counted at 2 bytes times 9 plus 1 byte per A-scan for the map,
             // and each voxel at 6 bytes: 4 for the float reconstruction and 2 for the ushort
             // image.
-            return (((ulong)sampleCount * 2UL * 9UL) + 1UL) * (ulong)ascanCountX * (ulong)ascanCountY + num4 * 6UL;
+            return (((ulong)sampleCount * 2UL * 9UL) + 1UL) * (ulong)ascanCountX * (ulong)ascanCountY + voxelCount * 6UL;
         }
 
         public void Dispose()
