@@ -11,7 +11,7 @@ namespace DataSetProcessingOnCUDA
             Memory.SetBoolData(inputMap, this.inputMapPointer, this._ascanCountX * this._ascanCountY);
             Memory.SetShortData(inputSignal, this.inputSignalPointer, dataCount);
 
-            int result = Memory.processSaftCuda((long)this.inputMapPointer, (long)this.inputSignalPointer, (long)this.reSignalPointer, (long)this.imSignalPointer, (long)this.reconstructionPointer,
+            int result = Memory.processSaftCuda(this.inputMapPointer, this.inputSignalPointer, this.reSignalPointer, this.imSignalPointer, this.reconstructionPointer,
                 this._sampleCount, this._ascanCountX, this._ascanCountY, this._ascanStepX, this._Nx, this._Ny, this._Nz, this._recStep, this._sig_freq, this._doHilbert ? 1 : 0, this._c_sw, this._adc_freq);
 
             if (result != 0)

@@ -63,12 +63,12 @@ namespace DataSetProcessingOnCUDA
         }
 
         /// <summary>
-        /// The pointer is cast to long for the native call, and any nonzero native status is thrown
+        /// The pointer is passed to the native call as a long, and any nonzero native status is thrown
         /// with its code in the message.
         /// </summary>
         public static void deallocateBoolArray(nint pointer)
         {
-            int result = Memory.deallocateBoolArrayCuda((long)pointer);
+            int result = Memory.deallocateBoolArrayCuda(pointer);
 
             if (result != 0)
             {
@@ -78,7 +78,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateShortArray(nint pointer)
         {
-            int result = Memory.deallocateShortArrayCuda((long)pointer);
+            int result = Memory.deallocateShortArrayCuda(pointer);
 
             if (result != 0)
             {
@@ -88,7 +88,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateUshortArray(nint pointer)
         {
-            int result = Memory.deallocateUshortArrayCuda((long)pointer);
+            int result = Memory.deallocateUshortArrayCuda(pointer);
 
             if (result != 0)
             {
@@ -98,7 +98,7 @@ namespace DataSetProcessingOnCUDA
 
         public static void deallocateFloatArray(nint pointer)
         {
-            int result = Memory.deallocateFloatArrayCuda((long)pointer);
+            int result = Memory.deallocateFloatArrayCuda(pointer);
 
             if (result != 0)
             {
@@ -108,15 +108,13 @@ namespace DataSetProcessingOnCUDA
 
         unsafe public static void SetBoolData(bool[] inputData, nint inputPointer, int dataSize)
         {
-            IntPtr ptr;
             // Pinning keeps the GC from moving the array while native code reads it through the
             // raw pointer.
             GCHandle handle = GCHandle.Alloc(inputData, GCHandleType.Pinned);
-            ptr = handle.AddrOfPinnedObject();
 
             // dataSize goes through unscaled because each element of a managed bool array takes
             // one byte.
-            int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long)inputPointer, dataSize);
+            int result = Memory.setByteDataCuda((byte*)handle.AddrOfPinnedObject(), inputPointer, dataSize);
 
             handle.Free();
 
@@ -128,13 +126,11 @@ namespace DataSetProcessingOnCUDA
 
         unsafe public static void SetShortData(short[] inputSignal, nint inputSignalPointer, int dataSize)
         {
-            IntPtr ptr;
             GCHandle handle = GCHandle.Alloc(inputSignal, GCHandleType.Pinned);
-            ptr = handle.AddrOfPinnedObject();
 
             // The native copy counts bytes, so element counts are doubled for 16-bit values; 1000
             // shorts become 2000 bytes.
-            int result = Memory.setByteDataCuda((byte*)ptr.ToPointer(), (long) inputSignalPointer, (int)(dataSize * 2));
+            int result = Memory.setByteDataCuda((byte*)handle.AddrOfPinnedObject(), inputSignalPointer, dataSize * 2);
 
             handle.Free();
 
@@ -150,14 +146,12 @@ namespace DataSetProcessingOnCUDA
         /// </summary>
         unsafe public static ushort[] GetUshortData(nint outputImagePointer, int dataSize)
         {
-            IntPtr ptr;
             ushort[] outputImage = new ushort[dataSize];
             GCHandle handle = GCHandle.Alloc(outputImage, GCHandleType.Pinned);
-            ptr = handle.AddrOfPinnedObject();
 
             // The byte count is dataSize * 2, computed as int; above int.MaxValue / 2 elements the
             // product wraps.
-            int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) outputImagePointer, (int)(dataSize * 2));
+            int result = Memory.getByteDataCuda((byte*)handle.AddrOfPinnedObject(), outputImagePointer, dataSize * 2);
 
             handle.Free();
             if (result != 0)
@@ -169,14 +163,12 @@ namespace DataSetProcessingOnCUDA
 
         unsafe public static float[] GetFloatData(nint dataPointer, int dataSize)
         {
-            IntPtr ptr;
             float[] data = new float[dataSize];
             GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
-            ptr = handle.AddrOfPinnedObject();
 
             // Four bytes per float: 1024 elements are read as 4096 bytes. Above int.MaxValue / 4
             // elements the int product wraps.
-            int result = Memory.getByteDataCuda((byte*)ptr.ToPointer(), (long) dataPointer, (int)(dataSize * 4));
+            int result = Memory.getByteDataCuda((byte*)handle.AddrOfPinnedObject(), dataPointer, dataSize * 4);
 
             handle.Free();
             if (result != 0)
@@ -192,7 +184,7 @@ namespace DataSetProcessingOnCUDA
         /// </summary>
         public static void ConvertShortToFloat(nint shortPointer, nint floatPointer, int sizeDim1, int sizeDim2)
         {
-            int result = Memory.convertShortToFloatCuda((long)shortPointer, (long)floatPointer, sizeDim1, sizeDim2);
+            int result = Memory.convertShortToFloatCuda(shortPointer, floatPointer, sizeDim1, sizeDim2);
 
             if (result != 0)
             {
@@ -206,7 +198,7 @@ namespace DataSetProcessingOnCUDA
         /// </summary>
         public static void ConvertFloatToUshort(nint floatPointer, nint ushortPointer, int sizeDim1, int sizeDim2, float scale)
         {
-            int result = Memory.convertFloatToUshortCuda((long)floatPointer, (long)ushortPointer, sizeDim1, sizeDim2, scale);
+            int result = Memory.convertFloatToUshortCuda(floatPointer, ushortPointer, sizeDim1, sizeDim2, scale);
 
             if (result != 0)
             {
