@@ -63,8 +63,8 @@ namespace DataSetProcessingOnCUDA
         }
 
         /// <summary>
-        /// The pointer is passed to the native call as a long, and any nonzero native status is thrown
-        /// with its code in the message.
+        /// The pointer is passed to the native call as a long, and any nonzero native status is
+        /// thrown with its code in the message.
         /// </summary>
         public static void deallocateBoolArray(nint pointer)
         {
